@@ -174,7 +174,8 @@ namespace TestControls
             // application title, icon
             string [] tmp = this.ProductVersion.Split(new char [] {'.'}, StringSplitOptions.RemoveEmptyEntries);
             Text = string.Format("{0} V{1}.{2}", this.ProductName, tmp [0], tmp [1]);
-            Icon = GetExecutableIcon.executable_icon;
+            icon = GetExecutableIcon.get_executable_icon();
+            Icon = icon;
 
             // set all to initial GUI values
             initialize_GUI();
