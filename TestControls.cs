@@ -150,7 +150,7 @@ namespace TestControls
 
 
         // shared
-        Form settings_dialog = null;
+        SettingsDialog settings_dialog = null;
         Icon icon = null;
         IContainer components = null;
         #endregion
@@ -172,8 +172,8 @@ namespace TestControls
             memory_cleanup(this, EventArgs.Empty);
 
             // application title, icon
-            string [] tmp = this.ProductVersion.Split(new char [] {'.'}, StringSplitOptions.RemoveEmptyEntries);
-            Text = string.Format("{0} V{1}.{2}", this.ProductName, tmp [0], tmp [1]);
+            string [] version = this.ProductVersion.Split(new char [] {'.'}, StringSplitOptions.RemoveEmptyEntries);
+            Text = string.Format("{0} V{1}.{2}", this.ProductName, version [0], version [1]);
             icon = GetExecutableIcon.get_executable_icon();
             Icon = icon;
 
@@ -200,7 +200,7 @@ namespace TestControls
             if (settings_dialog == null)
                 settings_dialog = new SettingsDialog();
 
-            (settings_dialog as SettingsDialog).initialize_GUI();
+            settings_dialog.initialize_GUI();
             settings_dialog.ShowDialog();
             return;
         }// end settings_UserClicked
