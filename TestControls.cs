@@ -276,7 +276,7 @@ namespace TestControls
             settings_hover_BUT.BackColor = settings_hover_color;
             settings.Hover_Color = settings_hover_color;
 
-            settings_control_color = FAVORITES_CONTROL_COLOR;
+            settings_control_color = SETTINGS_CONTROL_COLOR;
             settings_not_hover_BUT.BackColor = settings_control_color;
             settings.Control_Color = settings_control_color;
             return;
